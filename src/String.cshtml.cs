@@ -1,0 +1,104 @@
+#pragma warning disable 1591
+
+namespace AspNetCore
+{
+    #line hidden
+    using System;
+    using System.Threading.Tasks;
+    using Microsoft.AspNetCore.Mvc;
+    using Microsoft.AspNetCore.Mvc.Rendering;
+    using Microsoft.AspNetCore.Mvc.ViewFeatures;
+    using Microsoft.AspNetCore.Mvc.TagHelpers;
+    #line 1 "C:\Users\dorteren\source\repos\TelneRex\SyraTec\SyraTec\Views\Shared\EditorTemplates\String.cshtml"
+    using Microsoft.AspNetCore.Mvc.Rendering;
+
+    #line default
+    #line hidden
+    #line 1 "C:\Users\dorteren\source\repos\TelneRex\SyraTec\SyraTec\Views\_ViewImports.cshtml"
+    using SyraTec;
+
+    #line default
+    #line hidden
+    #line 2 "C:\Users\dorteren\source\repos\TelneRex\SyraTec\SyraTec\Views\_ViewImports.cshtml"
+    using SyraTec.Models;
+
+    #line default
+    #line hidden
+    #line 3 "C:\Users\dorteren\source\repos\TelneRex\SyraTec\SyraTec\Views\_ViewImports.cshtml"
+    using SyraTec.ViewModels;
+
+    #line default
+    #line hidden
+    #line 4 "C:\Users\dorteren\source\repos\TelneRex\SyraTec\SyraTec\Views\_ViewImports.cshtml"
+    using Microsoft.AspNetCore.Http;
+
+    #line default
+    #line hidden
+    #line 5 "C:\Users\dorteren\source\repos\TelneRex\SyraTec\SyraTec\Views\_ViewImports.cshtml"
+    using SyraTec.Utilities;
+
+    #line default
+    #line hidden
+    #line 6 "C:\Users\dorteren\source\repos\TelneRex\SyraTec\SyraTec\Views\_ViewImports.cshtml"
+    using KendoUI.Core.Mvc.Demos.Models.UIHelpers;
+
+    #line default
+    #line hidden
+    #line 7 "C:\Users\dorteren\source\repos\TelneRex\SyraTec\SyraTec\Views\_ViewImports.cshtml"
+    using KendoUI.Core.Shared.Models;
+
+    #line default
+    #line hidden
+    #line 8 "C:\Users\dorteren\source\repos\TelneRex\SyraTec\SyraTec\Views\_ViewImports.cshtml"
+    using Kendo.Mvc.Extensions;
+
+    #line default
+    #line hidden
+    #line 9 "C:\Users\dorteren\source\repos\TelneRex\SyraTec\SyraTec\Views\_ViewImports.cshtml"
+    using Kendo.Mvc.UI;
+
+    #line default
+    #line hidden
+    /// <summary>
+    /// These SHA1 checksums pair this class with the string editor markup and the shared imports
+    /// file. A change to either file changes its hash.
+    /// </summary>
+    [Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA1", @"4e92219db33d956b9a90bb6cef840abb1db680e7", @"/Views/Shared/EditorTemplates/String.cshtml")]
+    [Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA1", @"697a8687b5d1b729cead76b215b231508ed32265", @"/Views/_ViewImports.cshtml")]
+    public class Views_Shared_EditorTemplates_String : Microsoft.AspNetCore.Mvc.Razor.RazorPage<object>
+    {
+        #pragma warning disable 1998
+        /// <summary>
+        /// This is the editor used for string values. Unlike the password and web address editors,
+        /// it renders the Kendo TextBox widget instead of a plain input with a Kendo class. Nothing
+        /// inside is awaited.
+        /// </summary>
+        public override async Task ExecuteAsync()
+        {
+            WriteLiteral("\r\n");
+#line 2 "C:\Users\dorteren\source\repos\TelneRex\SyraTec\SyraTec\Views\Shared\EditorTemplates\String.cshtml"
+// Binding to the whole model gives the input the name and id of the property being edited. Posted
+// values rely on that name to bind back to the property.
+Write(Html.Kendo().TextBoxFor(model => model));
+
+#line default
+#line hidden
+        }
+        #pragma warning restore 1998
+        /// <summary>
+        /// The view activator sets these injected helpers before ExecuteAsync runs. Only Html is
+        /// used here.
+        /// </summary>
+        [Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public Microsoft.AspNetCore.Mvc.ViewFeatures.IModelExpressionProvider ModelExpressionProvider { get; private set; }
+        [Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IUrlHelper Url { get; private set; }
+        [Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IViewComponentHelper Component { get; private set; }
+        [Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IJsonHelper Json { get; private set; }
+        [Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public IHtmlHelper<object> Html { get; private set; }
+    }
+}
+#pragma warning restore 1591
