@@ -87,6 +87,11 @@ namespace Kendo.Mvc.UI
         {
             var dataSource = new DataSource(url);
             configure(dataSource);
+            // Server filtering reads anew as the text changes, which the widget does only while it filters.
+            if (dataSource.IsServerFiltered)
+            {
+                Set("filter", Script("contains"));
+            }
             return Set("dataSource", dataSource.ToScript());
         }
 
@@ -106,9 +111,10 @@ namespace Kendo.Mvc.UI
 
         private readonly IUrlHelper url;
         private string readUrl;
-        private bool serverFiltering;
 
         public DataSource(IUrlHelper url) => this.url = url;
+
+        internal bool IsServerFiltered { get; private set; }
 
         public DataSource Read(Action<ReadAction> configure)
         {
@@ -120,14 +126,14 @@ namespace Kendo.Mvc.UI
 
         public DataSource ServerFiltering(bool enabled)
         {
-            serverFiltering = enabled;
+            IsServerFiltered = enabled;
             return this;
         }
 
         internal string ToScript() =>
             "{ transport: { read: { url: " + Widget.Script(readUrl) + ", dataType: \"json\" }"
-            + (serverFiltering ? ", parameterMap: " + TextParameter : "")
-            + " }, serverFiltering: " + Widget.Script(serverFiltering) + " }";
+            + (IsServerFiltered ? ", parameterMap: " + TextParameter : "")
+            + " }, serverFiltering: " + Widget.Script(IsServerFiltered) + " }";
     }
 
     public class ReadAction

@@ -49,7 +49,7 @@ namespace SyraTec.Tests
         {
             var page = await StartPage();
             Assert.Contains("id=\"Venue_RecId\" name=\"Venue.RecId\"", page);
-            Assert.Contains("jQuery(\"#Venue_RecId\").kendoComboBox({ placeholder: \"Please Select\", dataTextField: \"DdoTitle\", dataValueField: \"RecId\", "
+            Assert.Contains("jQuery(\"#Venue_RecId\").kendoComboBox({ placeholder: \"Please Select\", dataTextField: \"DdoTitle\", dataValueField: \"RecId\", filter: \"contains\", "
                 + "dataSource: { transport: { read: { url: \"/Home/GetAutocomplete\"", page);
             Assert.Contains("return { text: filters.length ? filters[0].value : \"\" }; } }, serverFiltering: true }", page);
         }
