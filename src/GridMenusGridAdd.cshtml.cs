@@ -91,8 +91,7 @@ namespace AspNetCore
             // On a mobile OS the grid is resized once at load. On any device it is resized again
             // on every window resize. The undefined check skips the call while no Kendo grid is
             // attached to the element. After 100 ms, widths above 400 show the large menu and
-            // widths below 400 show the small one. A width of exactly 400 matches neither branch,
-            // so both menus keep their current visibility.
+            // widths of 400 or below show the small one.
             WriteLiteral(@"
 <script>
 
@@ -145,7 +144,7 @@ namespace AspNetCore
                 $(""#largeGridMenu"").show();
             }
 
-            if (windowWidth < 400) {
+            if (windowWidth <= 400) {
                 $(""#largeGridMenu"").hide();
                 $(""#smallGridMenu"").show();
             }

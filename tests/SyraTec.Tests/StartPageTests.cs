@@ -61,6 +61,7 @@ namespace SyraTec.Tests
             Assert.Contains("<script id='HomeGridToolbarTemplate' type=\"text/x-kendo-template\">", page);
             Assert.Contains("onclick=\"saveGridSettings('Home', 'Index')\"", page);
             Assert.Contains("$('#gridHome').data(\"kendoGrid\")", page);
+            Assert.Contains("if (windowWidth <= 400) {", page);
         }
 
         [Fact]
