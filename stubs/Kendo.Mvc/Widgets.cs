@@ -9,13 +9,12 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Text.Encodings.Web;
 using System.Text.Json;
+using Kendo.Mvc.UI;
 using Microsoft.AspNetCore.Html;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Mvc.Rendering;
 using Microsoft.AspNetCore.Mvc.Routing;
 using Microsoft.Extensions.DependencyInjection;
-
-using Kendo.Mvc.UI;
 
 namespace Kendo.Mvc.Extensions
 {
