@@ -76,10 +76,10 @@ namespace AspNetCore
         {
             WriteLiteral("\r\n");
 #line 2 "C:\Users\dorteren\source\repos\TelneRex\SyraTec\SyraTec\Views\Shared\EditorTemplates\Password.cshtml"
-// The type attribute replaces the default text type so the browser masks the input, and k-textbox
-// gives the plain input Kendo styling. Binding to the whole model takes the input's name from the
-// field prefix, which model binding needs on post.
-Write(Html.TextBoxFor(model => model, new { @class = "k-textbox", type = "password" }));
+// The password helper writes a masked input and never puts the current value back into the page,
+// and k-textbox gives the plain input Kendo styling. Binding to the whole model takes the input's
+// name from the field prefix, which model binding needs on post.
+Write(Html.PasswordFor(model => model, new { @class = "k-textbox" }));
 
 #line default
 #line hidden

@@ -19,7 +19,7 @@ namespace SyraTec.Tests
         [Fact]
         public async Task PasswordEditorWritesAPasswordInput()
         {
-            Assert.Contains("<input class=\"k-textbox\" id=\"Password\" name=\"Password\" type=\"password\" value=\"\" />", await StartPage());
+            Assert.Contains("<input class=\"k-textbox\" id=\"Password\" name=\"Password\" type=\"password\" />", await StartPage());
         }
 
         [Fact]
@@ -78,7 +78,8 @@ namespace SyraTec.Tests
             var page = await response.Content.ReadAsStringAsync();
 
             Assert.Contains("id=\"Name\" name=\"Name\" type=\"text\" value=\"Ada\"", page);
-            Assert.Contains("type=\"password\" value=\"secret\"", page);
+            Assert.Contains("name=\"Password\" type=\"password\" />", page);
+            Assert.DoesNotContain("secret", page);
             Assert.Contains("type=\"url\" value=\"https://example.org/\"", page);
             Assert.Contains("id=\"StartTime\" name=\"StartTime\" type=\"text\" value=\"9:30 AM\"", page);
             Assert.Contains("name=\"Venue.RecId\" type=\"text\" value=\"2\"", page);
