@@ -83,7 +83,7 @@ namespace AspNetCore
    string gridName = "#grid" + Model.ControllerName;
     // For "Orders" this gives "OrdersGridToolbarTemplate". The grid's toolbar must refer to a
     // template with exactly this id.
-    string grigMenuTemplate = Model.ControllerName + "GridToolbarTemplate";
+    string gridMenuTemplate = Model.ControllerName + "GridToolbarTemplate";
 
 
 #line default
@@ -161,7 +161,7 @@ namespace AspNetCore
             // type keeps the browser from running the toolbar markup as script.
             BeginWriteAttribute("id", " id='", 1369, "'", 1398, 1);
 #line 60 "C:\Users\dorteren\source\repos\TelneRex\SyraTec\SyraTec\Views\Shared\GridMenusGridAdd.cshtml"
-WriteAttributeValue("", 1374, grigMenuTemplate, 1374, 24, false);
+WriteAttributeValue("", 1374, gridMenuTemplate, 1374, 24, false);
 
 #line default
 #line hidden
