@@ -87,9 +87,6 @@ Write(Html.Kendo().TimePickerFor(m => m));
 #line hidden
         }
         #pragma warning restore 1998
-        /// <summary>
-        /// Html is typed on the nullable DateTime, which lets the lambda above bind without a cast.
-        /// </summary>
         [Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
         public Microsoft.AspNetCore.Mvc.ViewFeatures.IModelExpressionProvider ModelExpressionProvider { get; private set; }
         [Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
@@ -98,6 +95,9 @@ Write(Html.Kendo().TimePickerFor(m => m));
         public IViewComponentHelper Component { get; private set; }
         [Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
         public IJsonHelper Json { get; private set; }
+        /// <summary>
+        /// Html is typed on the nullable DateTime, which lets the lambda above bind without a cast.
+        /// </summary>
         [Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
         public IHtmlHelper<System.DateTime?> Html { get; private set; }
     }
